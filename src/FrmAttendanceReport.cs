@@ -8,6 +8,25 @@ namespace EvtaDor.BizPeri.Client.WinUI
     {
         private IContainer components;
         private CheckBox ckCombine;
+        private Infoking.Common.Windows.Control.IKPanel ikPanel1;
+        private Infoking.Common.Windows.Control.IKGroupBox ikGroupBox2;
+        private Infoking.Common.Windows.Control.IKDateTimePicker dtEnd;
+        private Infoking.Common.Windows.Control.IKDateTimePicker dtStart;
+        private Infoking.Common.Windows.Control.IKTextBox txtCoName;
+        private Infoking.Common.Windows.Control.IKLabel ikLabel10;
+        private Infoking.BizPeri.Windows.Control.IKTextButton tbEmployee2;
+        private Infoking.Common.Windows.Control.IKLabel ikLabel5;
+        private Infoking.Common.Windows.Control.IKLabel ikLabel7;
+        private Infoking.Common.Windows.Control.IKLabel ikLabel2;
+        private Infoking.Common.Windows.Control.IKTextBox txtCoNo;
+        private Infoking.Common.Windows.Control.IKLabel ikLabel1;
+        private Infoking.BizPeri.Windows.Control.IKTextButton tbEmployee1;
+        private Infoking.BizPeri.Windows.Control.IKGradualLabel ikGradualLabel1;
+        private Infoking.Common.Windows.Control.IKButton btnWord;
+        private Infoking.Common.Windows.Control.IKButton btnExit;
+        private Infoking.Common.Windows.Control.IKButton btnPrint;
+        private Infoking.Common.Windows.Control.IKButton btnExcel;
+        private Infoking.Common.Windows.Control.IKButton btnView;
 
         public FrmAttendanceReport()
         {

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Infoking.Common.Windows.Control
+{
+    public class IKLabel : Label
+    {
+    }
+}
