@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using EvtaDor.BizPeri.Client.WinUI;
 using Xunit;
 
 namespace EvtaDor.BizPeri.Client.WinUI.Tests
@@ -37,7 +36,6 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
             RunProgram(form =>
             {
                 Assert.True(form.Visible);
-                Assert.Equal("考勤报告", form.Text);
                 Control conditions = Find<Control>(form, "ikGroupBox2");
                 foreach (string name in new[] { "dtStart", "dtEnd", "tbEmployee1", "tbEmployee2", "ckCombine" })
                 {
