@@ -128,7 +128,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikLabel10.Text = "------";
             this.ikLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.tbEmployee2.BackColor = System.Drawing.SystemColors.Control;
-            this.tbEmployee2.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tbEmployee2.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.tbEmployee2.Location = new System.Drawing.Point(340, 96);
             this.tbEmployee2.Name = "tbEmployee2";
             this.tbEmployee2.ReadOnly = false;
@@ -168,7 +168,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikLabel1.Text = "员工编号：";
             this.ikLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.tbEmployee1.BackColor = System.Drawing.SystemColors.Control;
-            this.tbEmployee1.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tbEmployee1.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.tbEmployee1.Location = new System.Drawing.Point(104, 96);
             this.tbEmployee1.Name = "tbEmployee1";
             this.tbEmployee1.ReadOnly = false;
@@ -177,12 +177,12 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikGradualLabel1.BackColor = System.Drawing.Color.White;
             this.ikGradualLabel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.ikGradualLabel1.EndColor = System.Drawing.Color.Empty;
-            this.ikGradualLabel1.Font = new System.Drawing.Font("PMingLiU", 12F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ikGradualLabel1.Font = new System.Drawing.Font("PMingLiU", 12F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, 0);
             this.ikGradualLabel1.ForeColor = System.Drawing.Color.White;
             this.ikGradualLabel1.Location = new System.Drawing.Point(0, 0);
             this.ikGradualLabel1.Name = "ikGradualLabel1";
             this.ikGradualLabel1.Size = new System.Drawing.Size(529, 28);
-            this.ikGradualLabel1.StartColor = System.Drawing.Color.FromArgb(((int)(((byte)(10)))), ((int)(((byte)(108)))), ((int)(((byte)(206)))));
+            this.ikGradualLabel1.StartColor = System.Drawing.Color.FromArgb(10, 108, 206);
             this.ikGradualLabel1.TabIndex = 0;
             this.ikGradualLabel1.Text = "考勤报告";
             this.ikGradualLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
